@@ -41,6 +41,7 @@ namespace LORVEVIA {
             LaakeHakuPyynto request = new LaakeHakuPyynto();
             request.Kirjautumistiedot = getYHLogon(path, user, pass);
             request.Elainlaji = 2;
+            request.ElainlajiSpecified = true;
             request.VainVoimassaolevat = 0;
             request.VainReseptilaakkeet = 0;
             LaakeHakuVastaus response = service.LaakeHaku(request);
@@ -319,7 +320,9 @@ namespace LORVEVIA {
                     Ilmoittaja = user,
                     Toiminto = 1,
                     TallennusID = 0,
-                    Paivitetty = t.Start
+                    TallennusIDSpecified = true,
+                    Paivitetty = t.Start,
+                    PaivitettySpecified = true
                 };
                 l.Laakitysilmoitus = new Laakitysilmoitus {
                     Tilatunnus = t.Farm.No.PadLeft(9,'0'),

@@ -31,6 +31,8 @@ namespace LORVEVIA.SP {
 			} else {
 				this.Url = "https://sikavapalvelut.fi/LorveviaPalvelut/LorveviaPalvelut.svc";
 			}
+            uint port = IniFile.GetPrivateProfileInt("Lorvevia", "Port", 0, @".\winsvin.ini");
+            if (port != 0) this.Url = "http://localhost:" + port + "/LorveviaPalvelut/LorveviaPalvelut.svc";
         }
         
         /// <remarks/>

@@ -21,6 +21,8 @@ namespace LORVEVIA.YH {
                 this.Url = "https://test.ettpalvelut.fi/YleisetHaut/YleisetHaut.svc";
             else
                 this.Url = "https://ettpalvelut.fi/YleisetHaut/YleisetHaut.svc";
+            uint port = IniFile.GetPrivateProfileInt("Lorvevia", "Port", 0, ".\\winsvin.ini");
+            if (port != 0) this.Url = "http://localhost:" + port + "/YleisetHaut/YleisetHaut.svc";
         }
         
         /// <remarks/>
