@@ -26,6 +26,53 @@ namespace RegisterService {
             return Process(pyynto, true);
         }
 
+        /// <summary>The same checks and answer as Kirjaus; nothing is recorded.</summary>
+        public LaakityksetKasittelyVastaus LaakitysilmoitustenTarkastus(LaakityksetKasittelyPyynto pyynto) {
+            return Process(pyynto, false);
+        }
+
+        /// <summary>
+        /// The recorded reports whose Aloituspaiva lies within Alkaenpaivasta to Paattyenpaivaan,
+        /// each bound taken when given, narrowed by TallennusIDLista and TilatunnusLista when given.
+        /// </summary>
+        public LaakitysilmoituksetHakuVastaus LaakitysilmoitustenHaku(LaakitysilmoituksetHakuPyynto pyynto) {
+            var vastaus = new LaakitysilmoituksetHakuVastaus { YleinenVirheLista = SignInErrors(pyynto.Kirjautumistiedot) };
+            if (vastaus.YleinenVirheLista == null)
+                vastaus.LaakitysilmoitusLista = reports.Where(r =>
+                    Within(r.Report.Aloituspaiva, pyynto.Alkaenpaivasta, pyynto.Paattyenpaivaan)
+                    && (Empty(pyynto.TallennusIDLista) || pyynto.TallennusIDLista.Contains(r.TallennusID))
+                    && (Empty(pyynto.TilatunnusLista) || pyynto.TilatunnusLista.Contains(r.Report.Tilatunnus))).Select(r => r.Report).ToArray();
+            return vastaus;
+        }
+
+        /// <summary>
+        /// The recorded messages processed within AlkaenKirjauspaivasta to PaattyenKirjauspaivaan,
+        /// narrowed by SanomaID when given, and by Tarkastustulos and Tilatunnus when given to the
+        /// messages holding a report with that result and farm.
+        /// </summary>
+        public TapahtumaoteHakuVastaus LaakitysilmoitustenTapahtumaoteHaku(LaakitysoteHakuPyynto pyynto) {
+            var vastaus = new TapahtumaoteHakuVastaus { YleinenVirheLista = SignInErrors(pyynto.Kirjautumistiedot) };
+            if (vastaus.YleinenVirheLista == null)
+                vastaus.SanomaKasittelyTulosLista = messages.Where(m =>
+                    Within(m.Result.Kasittelypaiva, pyynto.AlkaenKirjauspaivasta, pyynto.PaattyenKirjauspaivaan)
+                    && (pyynto.SanomaID == null || m.Result.SanomaID == pyynto.SanomaID)
+                    && (pyynto.Tarkastustulos == null && string.IsNullOrEmpty(pyynto.Tilatunnus)
+                        || m.Result.IlmoitusKasittelyTulosLista.Where((r, i) =>
+                            (pyynto.Tarkastustulos == null || r.Kasittelytulos == pyynto.Tarkastustulos)
+                            && (string.IsNullOrEmpty(pyynto.Tilatunnus) || m.Farms[i] == pyynto.Tilatunnus)).Any())).Select(m => m.Result).ToArray();
+            return vastaus;
+        }
+
+        /// <summary>The farms of the data file whose Tilatunnus is in TilatunnusLista or whose Postitoimipaikka is in KuntaLista.</summary>
+        public TilaHakuVastaus TilatietojenHaku(TilaHakuPyynto pyynto) {
+            var vastaus = new TilaHakuVastaus { YleinenVirheLista = SignInErrors(pyynto.Kirjautumistiedot) };
+            if (vastaus.YleinenVirheLista == null)
+                vastaus.TilojenTiedotLista = data.Tilat.Where(t =>
+                    (pyynto.TilatunnusLista ?? new string[0]).Contains(t.Tilatunnus)
+                    || (pyynto.KuntaLista ?? new string[0]).Contains(t.Postitoimipaikka)).ToArray();
+            return vastaus;
+        }
+
         /// <summary>
         /// Answers each report with its LahetysID and Kasittelytulos, 1 with a new TallennusID when
         /// recorded, or 3 with a Tarkastusvirhe per failed check. A recorded message gets a new
@@ -83,6 +130,15 @@ namespace RegisterService {
                 yield return Error(3, "Tuntematon lääke", "LaakkeenKoodi");
             if (report.LaakkeenMaaranYksikko < 1 || report.LaakkeenMaaranYksikko > 6)
                 yield return Error(4, "Tuntematon yksikkö", "LaakkeenMaaranYksikko");
+        }
+
+        /// <summary>Whether day lies within from to until, by date, each bound taken when given.</summary>
+        static bool Within(DateTime day, DateTime? from, DateTime? until) {
+            return (from == null || day.Date >= from.Value.Date) && (until == null || day.Date <= until.Value.Date);
+        }
+
+        static bool Empty<T>(T[] list) {
+            return list == null || list.Length == 0;
         }
 
         static Tarkastusvirhe Error(int id, string text, string field) {

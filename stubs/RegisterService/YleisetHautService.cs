@@ -11,17 +11,33 @@ namespace RegisterService {
             this.data = data;
         }
 
+        /// <summary>The codes of the code sets named in KoodistoLista.</summary>
+        public KoodiHakuVastaus KoodiHaku(KoodiHakuPyynto pyynto) {
+            var vastaus = new KoodiHakuVastaus { YleinenVirheLista = SignInErrors(pyynto.Kirjautumistiedot) };
+            if (vastaus.YleinenVirheLista == null)
+                vastaus.KoodiLista = data.Koodit.Where(k => (pyynto.KoodistoLista ?? new string[0]).Contains(k.Koodisto)).ToArray();
+            return vastaus;
+        }
+
         /// <summary>
         /// The medicines for Elainlaji when it is given; VainVoimassaolevat=1 drops those whose
         /// validity has ended, VainReseptilaakkeet=1 keeps prescription ones only.
         /// </summary>
         public LaakeHakuVastaus LaakeHaku(LaakeHakuPyynto pyynto) {
             var vastaus = new LaakeHakuVastaus { YleinenVirheLista = SignInErrors(pyynto.Kirjautumistiedot) };
-            if (vastaus.YleinenVirheLista != null) return vastaus;
-            vastaus.LaakeLista = data.Laakkeet.Where(l =>
-                (pyynto.Elainlaji == null || l.ElainlajiTietoLista.Any(e => e.Elainlaji == pyynto.Elainlaji))
-                && (pyynto.VainVoimassaolevat != 1 || l.VoimassaoloPaattyy == null || l.VoimassaoloPaattyy >= DateTime.Today)
-                && (pyynto.VainReseptilaakkeet != 1 || l.Reseptilaake == 1)).ToArray();
+            if (vastaus.YleinenVirheLista == null)
+                vastaus.LaakeLista = data.Laakkeet.Where(l =>
+                    (pyynto.Elainlaji == null || l.ElainlajiTietoLista.Any(e => e.Elainlaji == pyynto.Elainlaji))
+                    && (pyynto.VainVoimassaolevat != 1 || l.VoimassaoloPaattyy == null || l.VoimassaoloPaattyy >= DateTime.Today)
+                    && (pyynto.VainReseptilaakkeet != 1 || l.Reseptilaake == 1)).ToArray();
+            return vastaus;
+        }
+
+        /// <summary>The treatment reasons that the data file holds for Elainlaji.</summary>
+        public HoidonsyyHakuVastaus HoidonsyyHaku(HoidonsyyHakuPyynto pyynto) {
+            var vastaus = new HoidonsyyHakuVastaus { YleinenVirheLista = SignInErrors(pyynto.Kirjautumistiedot) };
+            if (vastaus.YleinenVirheLista == null)
+                vastaus.HoidonsyyLista = data.Hoidonsyyt.Where(h => h.Elainlaji == pyynto.Elainlaji).SelectMany(h => h.HoidonsyyLista).ToArray();
             return vastaus;
         }
 
