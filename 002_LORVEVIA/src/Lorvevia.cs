@@ -126,7 +126,7 @@ namespace LORVEVIA {
             string[] lines = File.ReadAllLines(filename);
             foreach (string line in lines) {
                 string[] param = line.Split('|');
-                if (param.Length > 2) {
+                if (param.Length > 3) {
                     if (param[0].Equals("farm")) {
                         FarmId id = new FarmId();
                         id.No = param[1].Trim();
@@ -260,7 +260,6 @@ namespace LORVEVIA {
             treamentList.Sort(CompareTreatment);
             List<Treatment> newList = new List<Treatment>();
             Treatment first=null;
-            DateTime last;
 
             foreach (Treatment current in treamentList) {
                 if (first == null) first = current;
@@ -271,24 +270,30 @@ namespace LORVEVIA {
                         first.Amount += current.Amount;
                     }
                     else {
-                        // A finished group is kept when it started in the period, or when it
-                        // started earlier, is still short of its scheduled doses and its last
-                        // scheduled dose falls in the period.
-                        if (first.Start >= startDate && first.Start < endDate) newList.Add(first);
-                        else {
-                            if (first.Retreatment.Count > 0 && first.TreatmentsGiven < first.Retreatment.Count) {
-                                last = first.Start.AddDays(first.Retreatment[first.Retreatment.Count - 1]);
-                                if (first.Start < startDate && last >= startDate && last < endDate) newList.Add(first);
-                            }
-                        }
+                        if (IsInPeriod(first, startDate, endDate)) newList.Add(first);
                         first = current;
                     }
                 }
             }
-            // The last group is kept only when it started in the period; the earlier-start case
-            // above does not apply to it.
-            if (first.Start >= startDate && first.Start < endDate) newList.Add(first);
+            // The last group is kept by the same rule as the others.
+            if (IsInPeriod(first, startDate, endDate)) newList.Add(first);
             return newList;
+        }
+
+        /// <summary>
+        /// A finished group is kept when it started in the period, or when it started earlier, is
+        /// still short of its scheduled doses and its last scheduled dose falls in the period.
+        /// </summary>
+        private bool IsInPeriod(Treatment first, DateTime startDate, DateTime endDate) {
+            DateTime last;
+            if (first.Start >= startDate && first.Start < endDate) return true;
+            else {
+                if (first.Retreatment.Count > 0 && first.TreatmentsGiven < first.Retreatment.Count) {
+                    last = first.Start.AddDays(first.Retreatment[first.Retreatment.Count - 1]);
+                    if (first.Start < startDate && last >= startDate && last < endDate) return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
@@ -367,8 +372,8 @@ namespace LORVEVIA {
 
         /// <summary>
         /// Takes the leading digits as the number and the trimmed rest as the name: "123 Some name"
-        /// gives 123 and "Some name". With no leading digits the result is 0 and an empty name,
-        /// even when text is present.
+        /// gives 123 and "Some name". With no leading digits the result is 0 and the trimmed text
+        /// as the name.
         /// </summary>
         private void SplitNoStr(string p, out int No, out string Name) {
             No = 0;
@@ -377,8 +382,8 @@ namespace LORVEVIA {
             while (i < p.Length && Char.IsDigit(p[i])) i++;
             if (i > 0) {
                 No = int.Parse(p.Substring(0,i));
-                Name = p.Substring(i).Trim();
             }
+            Name = p.Substring(i).Trim();
         }
 
         /// <summary>
