@@ -30,17 +30,13 @@ namespace Tests {
 
         [Fact]
         public void UploadSendsTheCoursesOfThePeriodAndWritesTheAnswer() {
-            string dir = register.WorkDir();
-            File.WriteAllLines(Path.Combine(dir, "export.txt"), new[] {
+            string dir = register.Upload("010124", "010224",
                 "farm|123456789|1|Main barn|1|10|19",
                 "farm|987654321|2|Other barn|1|20|29",
                 "treatment|1|100124||5|12||10.5|||3|1|1001 Penicillin||ml|1|12 Diarrhea|2 Weaners|0,3,6",
                 "treatment|2|130124||5|12||10.5|||3|1|1001 Penicillin||ml|1|12 Diarrhea|2 Weaners|0,3,6",
                 "treatment|3|150124||1|21||2|||0|1|1002 Iron||liters|1|5 Anemia|1 Piglets|",
-                "treatment|4|150324||1|21||2|||0|1|1002 Iron||ml|1|5 Anemia|1 Piglets|",
-            });
-
-            Assert.Equal(0, Run.Exit("LORVEVIA.exe", dir, "upload", "export.txt", "farmer7", "s3cret", "010124", "010224"));
+                "treatment|4|150324||1|21||2|||0|1|1002 Iron||ml|1|5 Anemia|1 Piglets|");
 
             IlmoituksetKasittelyTulos result = Register.Read<LaakityksetKasittelyVastaus>(Path.Combine(dir, "result.dat")).IlmoituksetKasittelyVastaus.IlmoituksetKasittelyTulos;
             Assert.Equal(new[] { "1:1", "3:3" }, result.IlmoitusKasittelyTulosLista.Select(r => r.LahetysID + ":" + r.Kasittelytulos).OrderBy(r => r));
@@ -54,10 +50,7 @@ namespace Tests {
 
         [Fact]
         public void UploadOfAnExportWithoutTreatmentsWritesAndSendsNothing() {
-            string dir = register.WorkDir();
-            File.WriteAllLines(Path.Combine(dir, "export.txt"), new[] { "farm|123456789|1|Main barn|1|10|19" });
-
-            Assert.Equal(0, Run.Exit("LORVEVIA.exe", dir, "upload", "export.txt", "farmer7", "s3cret", "010124", "010224"));
+            string dir = register.Upload("010124", "010224", "farm|123456789|1|Main barn|1|10|19");
 
             Assert.False(File.Exists(Path.Combine(dir, "request.dat")));
             Assert.False(File.Exists(Path.Combine(dir, "result.dat")));

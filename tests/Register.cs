@@ -34,6 +34,14 @@ namespace Tests {
             return dir;
         }
 
+        /// <summary>Runs `LORVEVIA upload` on an export of these lines for the period in a new work folder, and gives the folder.</summary>
+        public string Upload(string start, string end, params string[] lines) {
+            string dir = WorkDir();
+            File.WriteAllLines(Path.Combine(dir, "export.txt"), lines);
+            Assert.Equal(0, Run.Exit("LORVEVIA.exe", dir, "upload", "export.txt", "farmer7", "s3cret", start, end));
+            return dir;
+        }
+
         public static T Read<T>(string file) {
             using (Stream stream = File.OpenRead(file)) return (T)new XmlSerializer(typeof(T)).Deserialize(stream);
         }

@@ -24,9 +24,7 @@ namespace Tests {
 
         /// <summary>Uploads the lines for the period and gives the reports sent, by LahetysID.</summary>
         Laakitysilmoitus[] Upload(string start, string end, params string[] lines) {
-            string dir = register.WorkDir();
-            File.WriteAllLines(Path.Combine(dir, "export.txt"), lines);
-            Assert.Equal(0, Run.Exit("LORVEVIA.exe", dir, "upload", "export.txt", "farmer7", "s3cret", start, end));
+            string dir = register.Upload(start, end, lines);
             return Register.Read<LaakityksetKasittelyPyynto>(Path.Combine(dir, "request.dat")).LaakitysKasittelyPyyntoLista
                 .OrderBy(r => int.Parse(r.IlmoitusKasittelyPyynto.LahetysID)).Select(r => r.Laakitysilmoitus).ToArray();
         }
