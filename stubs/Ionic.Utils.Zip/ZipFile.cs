@@ -2,7 +2,9 @@
  * Stand-in for the zip library azip was written against (namespace Ionic.Utils.Zip, which no
  * registry serves). It holds only the members azip calls and hands the work on to the framework's
  * System.IO.Compression: an existing archive keeps its entries and gains the added files, a missing
- * one is created, and each file is stored under the path it was given.
+ * one is created, and each file is stored under the path it was given. Every file is read before
+ * the archive is opened, so a file that can't be read stops Save with its exception and leaves the
+ * archive as it was.
  */
 using System.Collections.Generic;
 using System.IO;
@@ -22,12 +24,12 @@ namespace Ionic.Utils.Zip {
         }
 
         public void Save() {
+            List<byte[]> contents = files.ConvertAll(File.ReadAllBytes);
             using (ZipArchive zip = new ZipArchive(File.Open(archiveName, FileMode.OpenOrCreate), ZipArchiveMode.Update)) {
-                foreach (string fileName in files) {
-                    zip.GetEntry(fileName)?.Delete();
-                    using (Stream entry = zip.CreateEntry(fileName).Open())
-                    using (Stream file = File.OpenRead(fileName)) {
-                        file.CopyTo(entry);
+                for (int i = 0; i < files.Count; i++) {
+                    zip.GetEntry(files[i])?.Delete();
+                    using (Stream entry = zip.CreateEntry(files[i]).Open()) {
+                        entry.Write(contents[i], 0, contents[i].Length);
                     }
                 }
             }
