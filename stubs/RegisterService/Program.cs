@@ -49,7 +49,6 @@ namespace RegisterService {
             string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
             string operation = action.Substring(action.LastIndexOf('/') + 1);
             context.Response.ContentType = "text/xml; charset=utf-8";
-            var settings = new XmlWriterSettings { Encoding = new UTF8Encoding(false) };
             try {
                 MethodInfo method = service.GetType().GetMethod(operation);
                 if (method == null) throw new InvalidOperationException("No operation " + action);
@@ -58,23 +57,27 @@ namespace RegisterService {
                 XmlNode request = body.SelectSingleNode("/*[local-name()='Envelope']/*[local-name()='Body']/*/*");
                 object pyynto = Serializer(method.GetParameters()[0].ParameterType, "Pyynto").Deserialize(new XmlNodeReader(request));
                 object result = method.Invoke(service, new[] { pyynto });
-                using (XmlWriter writer = XmlWriter.Create(context.Response.OutputStream, settings)) {
-                    writer.WriteStartElement("s", "Envelope", Soap);
-                    writer.WriteStartElement("s", "Body", Soap);
+                using (XmlWriter writer = Envelope(context)) {
                     writer.WriteStartElement(operation + "Response", Tempuri);
                     Serializer(method.ReturnType, operation + "Result").Serialize(writer, result);
                 }
             } catch (Exception e) {
                 if (e is TargetInvocationException) e = e.InnerException;
                 context.Response.StatusCode = 500;
-                using (XmlWriter writer = XmlWriter.Create(context.Response.OutputStream, settings)) {
-                    writer.WriteStartElement("s", "Envelope", Soap);
-                    writer.WriteStartElement("s", "Body", Soap);
+                using (XmlWriter writer = Envelope(context)) {
                     writer.WriteStartElement("s", "Fault", Soap);
                     writer.WriteElementString("faultcode", "s:Server");
                     writer.WriteElementString("faultstring", e.Message);
                 }
             }
+        }
+
+        /// <summary>A writer on the response that has opened the SOAP Envelope and Body.</summary>
+        static XmlWriter Envelope(HttpListenerContext context) {
+            XmlWriter writer = XmlWriter.Create(context.Response.OutputStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
+            writer.WriteStartElement("s", "Envelope", Soap);
+            writer.WriteStartElement("s", "Body", Soap);
+            return writer;
         }
 
         static XmlSerializer Serializer(Type type, string element) {
