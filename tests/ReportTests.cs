@@ -60,13 +60,16 @@ namespace Tests {
                 Treatment(3, "120124", "12", starter: "Farmer himself", unit: "pieces"),
                 Treatment(4, "130124", "12", unit: "liters"),
                 Treatment(5, "140124", ""),
-                "treatment|6|150124");
+                "treatment|6|150124",
+                Treatment(7, "160124", "35", starter: "Farmer, himself"),
+                Treatment(8, "170124", "12", starter: "4,Vet, clinic"));
 
-            Assert.Equal(new[] { "0:Some ointment", "1001:", "1001:", "1001:", "1001:" }, reports.Select(r => r.LaakkeenKoodi + ":" + r.LaakkeenNimi));
-            Assert.Equal(new[] { "3:Dr Vet", "5:", "0:Farmer himself" }, reports.Take(3).Select(r => r.LaakityksenAloittaja + ":" + r.LaakityksenAloittajaLisatieto));
+            Assert.Equal(new[] { "0:Some ointment", "1001:", "1001:", "1001:", "1001:", "1001:", "1001:" }, reports.Select(r => r.LaakkeenKoodi + ":" + r.LaakkeenNimi));
+            Assert.Equal(new[] { "3:Dr Vet", "5:", "0:Farmer himself", "1:", "1:", "0:Farmer, himself", "4:Vet, clinic" }, reports.Select(r => r.LaakityksenAloittaja + ":" + r.LaakityksenAloittajaLisatieto));
             Assert.Equal(new long[] { 1, 2, 6, -1 }, reports.Take(4).Select(r => r.LaakkeenMaaranYksikko));
             Assert.Equal("00", reports[4].Sijainti);
             Assert.Equal("222333444", reports[4].Tilatunnus);
+            Assert.Null(reports[5].Tilatunnus);
         }
     }
 }

@@ -102,7 +102,7 @@ namespace LORVEVIA {
         /// Maps a pen to the farm whose FromPen..ToPen range contains it, using string comparison:
         /// with range "10".."19", pen "15" matches but "2" does not, since "2" sorts after "19".
         /// Every answer is cached, including a blank FarmId when no range matches, so later farm
-        /// lines cannot change it.
+        /// lines cannot change it; a course on a blank farm is sent without a Tilatunnus.
         /// </summary>
         private FarmId FindFarmId(string pen) {
             if (farmdict.ContainsKey(pen)) return farmdict[pen];
@@ -154,14 +154,13 @@ namespace LORVEVIA {
                         String reportedby = param[11].Trim();
                         int rno = 1;
                         // A plain number means the starter code with no name. "3,Name" gives code
-                        // 3 and name "Name". Any other text fails TryParse, leaving code 0 with
-                        // the whole text as the name.
+                        // 3 and name "Name", any further commas kept in the name. Any other text
+                        // fails TryParse, leaving code 0 with the whole text as the name.
                         if (int.TryParse(reportedby, out rno)) reportedby = null;
                         else {
                             if (reportedby.Contains(",")) {
-                                string[] rb = reportedby.Split(',');
-                                rno = int.Parse(rb[0].Trim());
-                                reportedby = rb[1];
+                                string[] rb = reportedby.Split(new char[] { ',' }, 2);
+                                if (int.TryParse(rb[0].Trim(), out rno)) reportedby = rb[1];
                             }
                         }
 
@@ -330,7 +329,7 @@ namespace LORVEVIA {
                     PaivitettySpecified = true
                 };
                 l.Laakitysilmoitus = new Laakitysilmoitus {
-                    Tilatunnus = t.Farm.No.PadLeft(9,'0'),
+                    Tilatunnus = t.Farm.No?.PadLeft(9,'0'),
                     Pitopaikka = t.Farm.PlaceNo,
                     Sijainti = t.Pen,
                     Yksilotunnus = t.AnimalNo,
