@@ -1,7 +1,7 @@
 /*
  * Turns a pipe-separated export of farm and treatment lines into medication reports for the
  * register's web service, and separately fetches the medicine list to a file. UploadRegistrations
- * runs a fixed pipeline: ReadRegistrations parses the lines, CombimeTreatments sorts them and
+ * runs a fixed pipeline: ReadRegistrations parses the lines, CombineTreatments sorts them and
  * folds repeat doses into one record per course, RemoveUnfinishedTreatments drops courses whose
  * planned series runs past the period, and GenerateLorveviaList maps each course to a request. The
  * farm list and the pen lookup cache are instance state filled while reading, so farm lines must
@@ -63,13 +63,13 @@ namespace LORVEVIA {
         /// <summary>
         /// startdate is inclusive and enddate exclusive for the period checks further down. An
         /// export with no treatment lines returns before anything is written or sent, which also
-        /// keeps CombimeTreatments from getting an empty list.
+        /// keeps CombineTreatments from getting an empty list.
         /// </summary>
         public void UploadRegistrations(string filename, string user, string pass, DateTime startdate, DateTime enddate) {
             string path = Path.GetDirectoryName(Path.GetFullPath(filename));
             List<Treatment> treatments = ReadRegistrations(filename);
             if (treatments.Count == 0) return;
-            treatments = CombimeTreatments(treatments, startdate, enddate);
+            treatments = CombineTreatments(treatments, startdate, enddate);
             treatments = RemoveUnfinishedTreatments(treatments, startdate, enddate);
             List<LaakitysKasittelyPyynto> requests = GenerateLorveviaList(treatments, user);
 
@@ -255,12 +255,12 @@ namespace LORVEVIA {
         /// give Days = 3 + 1 = 4, TreatmentsGiven 2 and the summed amount. The first record of each
         /// group is changed in place.
         /// </summary>
-        private List<Treatment> CombimeTreatments(List<Treatment> treamentList, DateTime startDate, DateTime endDate) {
-            treamentList.Sort(CompareTreatment);
+        private List<Treatment> CombineTreatments(List<Treatment> treatmentList, DateTime startDate, DateTime endDate) {
+            treatmentList.Sort(CompareTreatment);
             List<Treatment> newList = new List<Treatment>();
             Treatment first=null;
 
-            foreach (Treatment current in treamentList) {
+            foreach (Treatment current in treatmentList) {
                 if (first == null) first = current;
                 else {
                     if (IsRetreatment(first, current)) {
@@ -299,10 +299,10 @@ namespace LORVEVIA {
         /// Courses with fewer doses given than scheduled are kept only when the last scheduled day
         /// lies before endDate; courses without a schedule or with all doses given always stay.
         /// </summary>
-        private List<Treatment> RemoveUnfinishedTreatments(List<Treatment> treamentList, DateTime startDate, DateTime endDate) {
+        private List<Treatment> RemoveUnfinishedTreatments(List<Treatment> treatmentList, DateTime startDate, DateTime endDate) {
             List<Treatment> newList = new List<Treatment>();
 
-            foreach (Treatment current in treamentList) {
+            foreach (Treatment current in treatmentList) {
                 if (current.Retreatment.Count > 0 && current.TreatmentsGiven < current.Retreatment.Count) {
                     if (current.Start.AddDays(current.Retreatment[current.Retreatment.Count - 1]) < endDate) newList.Add(current);
                 }
@@ -443,7 +443,7 @@ namespace LORVEVIA {
 
         /// <summary>
         /// One course of medication for the same animals, holding the parsed export fields plus
-        /// Days and TreatmentsGiven, which start at 1 and grow as CombimeTreatments merges repeat
+        /// Days and TreatmentsGiven, which start at 1 and grow as CombineTreatments merges repeat
         /// doses into it.
         /// </summary>
         class Treatment { // Lorvevia LaakitysKasittelyPynto
