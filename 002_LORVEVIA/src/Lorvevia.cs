@@ -92,7 +92,7 @@ namespace LORVEVIA {
 
             // The service reply is stored as XML in result.dat in the export file's directory,
             // overwriting any earlier one.
-            TextWriter ftw = new StreamWriter( Path.GetDirectoryName(Path.GetFullPath(filename)) + "\\result.dat", false, Encoding.Default);
+            TextWriter ftw = new StreamWriter(path + "\\result.dat", false, Encoding.Default);
             XmlSerializer xs = new XmlSerializer(response.GetType());
             xs.Serialize(ftw, response);
             ftw.Close();
@@ -228,7 +228,7 @@ namespace LORVEVIA {
 
             // Measured from the course's first dose, not the previous repeat, because t1 is always
             // the group's first record.
-            days = (t2.Start.Subtract(t1.Start)).Days;
+            days = t2.Start.Subtract(t1.Start).Days;
             if (t1.Retreatment.Count > 1 && days <= t1.Retreatment[t1.Retreatment.Count - 1]) return true;
 
             return false;
@@ -264,7 +264,7 @@ namespace LORVEVIA {
                 if (first == null) first = current;
                 else {
                     if (IsRetreatment(first, current)) {
-                        first.Days = (int)(current.Start.Subtract(first.Start)).Days + 1;
+                        first.Days = current.Start.Subtract(first.Start).Days + 1;
                         first.TreatmentsGiven++;
                         first.Amount += current.Amount;
                     }
